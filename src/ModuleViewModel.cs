@@ -1,0 +1,7 @@
+namespace GALREVAN.PortalModules.Base.Models
+{
+    public class ModuleViewModel
+    {
+        public string ViewName { get; set; }
+    }
+}
